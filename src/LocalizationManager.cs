@@ -82,7 +82,6 @@ public class LocalizationManager : Singleton<LocalizationManager>
     {
         // Runs once per scene load. It writes a default when no language is stored, then applies
         // the stored language to this scene's labels.
-        string loc = PlayerPrefs.GetString("Localization");
         // A first launch has no stored language, so English becomes the default. Without this step
         // a fresh install would fall through to Turkish.
         if (PlayerPrefs.GetString("Localization") == string.Empty)
